@@ -125,9 +125,8 @@ namespace torneTec.HostCoreServer
                 return false;
             }
 
-            DeviceMessageValues dummy = (DeviceMessageValues)obj;
             // Equality is delegated to the operator, so Equals and == always agree.
-            return (this == dummy);
+            return (this == (DeviceMessageValues)obj);
         }
 
         /// <summary>
